@@ -6,9 +6,6 @@ namespace KTV.Properties {
         
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
-        public Settings() {
-        }
-        
         public static Settings Default {
             get {
                 return defaultInstance;
